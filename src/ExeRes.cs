@@ -1,0 +1,4 @@
+namespace IRepository.ExecuteResult
+{
+    public record ExeRes(int Code, string Message, object Result);
+}

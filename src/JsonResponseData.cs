@@ -1,0 +1,12 @@
+using System.Data;
+
+namespace CommonData
+{
+    public class JsonResponseData
+    {
+        public int Code { get; set; }
+        public string Message { get; set; }
+        public int Count { get; set; }
+        public DataTable Data { get; set; }
+    }
+}

@@ -1,0 +1,1 @@
+create table base_country(name text);
