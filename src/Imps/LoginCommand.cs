@@ -14,8 +14,8 @@ namespace CustomBll.Imps
     {
         public JsonResponseData Operation(Hashtable paramsHt)
         {
-            IDBRepository IDBCommand = IDBRepository.GetCommandInstance();
-            ExeRes res = IDBCommand.ExecuteSql("select * from base_country");
+            IDBRepository dbCommand = IDBRepository.GetCommandInstance();
+            ExeRes res = dbCommand.ExecuteSql("select * from base_country");
             return new JsonResponseData()
             {
                 Code = res.Code,
