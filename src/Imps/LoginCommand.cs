@@ -20,7 +20,7 @@ namespace CustomBll.Imps
             {
                 Code = res.Code,
                 Message = res.Message,
-                Count = (res.Result is System.Data.DataTable ? ((System.Data.DataTable)res.Result).Rows.Count : 0),
+                Count = (res.Result is System.Data.DataTable table ? table.Rows.Count : 0),
                 Data = (res.Result as System.Data.DataTable)
             };
         }
